@@ -38,7 +38,7 @@ namespace rssreader
 		
 		public void getDocument()
 		{
-			XmlTextReader reader = new XmlTextReader(rssUrl);
+			using XmlTextReader reader = new XmlTextReader(rssUrl);
 			// Skips the DTD instead of processing it, so feeds that declare one still load.
 			reader.DtdProcessing = DtdProcessing.Ignore;
 										 

@@ -19,6 +19,7 @@ public class getRssFeedTests
 		feed.getDocument();
 		Assert.Equal(2, feed.numberOfItemTags);
 		Assert.Equal(2, new getRssFeed(path).numberOfItemTags);
+		File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None).Dispose();
 	}
 
 	[Fact]
